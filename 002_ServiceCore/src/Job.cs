@@ -980,9 +980,12 @@ namespace Service.Core
                             job.GfiName,
                             job.MaxPages,
                             job.AdditionalOutput,
+                            String.Empty,
                             job.Label,
                             job.Priority,
-                            File.ReadAllBytes(filePath));
+                            File.ReadAllBytes(filePath),
+                            String.Empty,
+                            false);
 
                     // проверка задания, отправленного на сервер
                     if (!String.IsNullOrEmpty(result.JobGuid) && result.PageCount > 0)
