@@ -119,9 +119,10 @@ namespace Service.Core
         /// </summary>
         private void AddFile(string filePath)
         {
+            DateTime lastModified = File.GetLastWriteTime(filePath);
             lock (employerFiles)
             {
-                if (employerFiles.Exists(file => file.Path == filePath && file.LastModified == File.GetLastWriteTime(filePath)))
+                if (employerFiles.Exists(file => file.Path == filePath && file.LastModified == lastModified))
                     return;
             }
 
