@@ -77,10 +77,7 @@ namespace Service.Core
         {
             stopping.Reset();
             watcher.EnableRaisingEvents = true;
-            foreach (string file in Directory.GetFiles(inputFolder, "*", includeSubfolders ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly))
-            {
-                AddFile(file);
-            }
+            AddFiles(inputFolder);
 
             loop = new Thread(Loop) { IsBackground = true };
             loop.Start();
@@ -111,7 +108,22 @@ namespace Service.Core
 
         private void OnFileEvent(object sender, FileSystemEventArgs e)
         {
-            AddFile(e.FullPath);
+            // A folder that arrives already holding files reports only itself.
+            if (includeSubfolders && Directory.Exists(e.FullPath))
+                AddFiles(e.FullPath);
+            else
+                AddFile(e.FullPath);
+        }
+
+        /// <summary>
+        /// Ставит в очередь файлы, которые уже есть в папке
+        /// </summary>
+        private void AddFiles(string directory)
+        {
+            foreach (string file in Directory.GetFiles(directory, "*", includeSubfolders ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly))
+            {
+                AddFile(file);
+            }
         }
 
         /// <summary>

@@ -114,7 +114,7 @@ namespace NorviTo.Tests
             ServiceHost host = WSTService.WSTService.Open(address, new[] { "Sign" });
             try
             {
-                Directory.CreateDirectory(this["In/sub"]);
+                Drop("sub/b.pdf", Pdf);
                 Drop("Out/c_signed.pdf", "older");
                 Drop("blocker", "a file where an output folder should be");
                 Run(address,
@@ -127,7 +127,8 @@ namespace NorviTo.Tests
                     () =>
                     {
                         Drop("In/a.pdf", Pdf);
-                        Drop("In/sub/b.pdf", Pdf);
+                        // A folder that arrives already holding its file.
+                        Directory.Move(this["sub"], this["In/sub"]);
                         Drop("In/c.pdf", Pdf);
                         Drop("In/notes.txt", "not a document");
                         Drop("In/r.pdf", Pdf);
