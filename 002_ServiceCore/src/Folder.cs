@@ -125,14 +125,12 @@ namespace Service.Core
                 // reset below only runs when the path is new.
                 if (!queue.Contains(item))
                 {
-                    // The delay stamp is set before the extension check, so non-PDF/ZIP paths
-                    // still leave an entry in filesDelay while never entering the queue.
-                    filesDelay[filePath] = DateTime.Now;
-
                     string extension = Path.GetExtension(filePath).ToLower();
-                    // Only .pdf and .zip files are queued, in any letter case.
+                    // Only .pdf and .zip files are queued, in any letter case, and only they get a
+                    // delay stamp.
                     if ((extension == ".pdf") || (extension == ".zip"))
                     {
+                        filesDelay[filePath] = DateTime.Now;
                         queue.Add(item);
                         return true;
                     }

@@ -517,8 +517,11 @@ namespace Service.Core
         internal void ProcessOneStep()
         {
             // The temp file name is the template-expanded name when a template is set; it later
-            // becomes the upload label and the stem of the output file.
-            String tempFileName = String.IsNullOrWhiteSpace(Template) ? CurrentFileName : NewName(fullName: CurrentFileName, template: Template);
+            // becomes the upload label and the stem of the output file. It is made once per job, so
+            // a step tried again in a later call finds the same file.
+            if (TempFile == null)
+                TempFile = String.IsNullOrWhiteSpace(Template) ? CurrentFileName : NewName(fullName: CurrentFileName, template: Template);
+            String tempFileName = TempFile;
 
             // папка имени файла задания - guid в папке TEMP собственно сервиса
             String diskTmp = Path.Combine(Path.GetTempPath(), "GalviVel", Service.Core.Properties.Resources.AppName, _guid);
@@ -535,13 +538,14 @@ namespace Service.Core
                     if (!Directory.Exists(diskTmp))
                     {
                         // A leftover folder from an earlier attempt is cleared first so stale
-                        // files are not uploaded. ClearFolder also deletes the folder itself, and
-                        // nothing here creates it again before the copy.
+                        // files are not uploaded. ClearFolder also deletes the folder itself, so
+                        // it is created again before the copy.
                         Directory.CreateDirectory(diskTmp);
                     }
                     else
                     {
                         ClearFolder(diskTmp);
+                        Directory.CreateDirectory(diskTmp);
                     }
                 }
                 catch (Exception ex)
@@ -701,12 +705,17 @@ namespace Service.Core
                             }
 
                             // Server statuses 1 to 5 are taken as accepted; any other non-zero
-                            // value leaves the status at Archived, so the next call uploads again.
+                            // value counts a failed attempt and leaves the status at Archived, so
+                            // the next call uploads again.
                             if ((status > 0) && (status < 6))
                             {
                                 _error = String.Empty;
                                 AddRecordToLog(2, "EVENT", Service.Core.Properties.Resources.eventUploaded, InFile, JobName, Profile, "Ok", "", "");
                                 Status = JobStatus.Uploaded;
+                            }
+                            else if (status != 0)
+                            {
+                                Error = Service.Core.Properties.Resources.strErrorProcessing;
                             }
                         }
                         catch (Exception ex)
@@ -750,18 +759,18 @@ namespace Service.Core
                 if (status == 4)
                 {
                     String jobGuid = JobGuId;
-                    // Download starts at offset 0; an empty or null result counts as a failed
-                    // attempt and the status stays Uploaded for a retry.
-                    Byte[] outData = Main.Client.DownloadResult(jobGuid, 0, false);
-
-                    if ((outData == null) || (outData.Length == 0))
-                    {
-                        Error = Service.Core.Properties.Resources.DownloadFailed;
-                        return;
-                    }
-
                     try
                     {
+                        // Download starts at offset 0; a failed call or an empty or null result
+                        // counts as a failed attempt and the status stays Uploaded for a retry.
+                        Byte[] outData = Main.Client.DownloadResult(jobGuid, 0, false);
+
+                        if ((outData == null) || (outData.Length == 0))
+                        {
+                            Error = Service.Core.Properties.Resources.DownloadFailed;
+                            return;
+                        }
+
                         // создаем папку, если нужно
                         String outFolder = OutFolder;
 
@@ -802,42 +811,49 @@ namespace Service.Core
                 }
                 else if (status >= 6) // проверка статуса - что-то не так - возможно, была ошибка
                 {
-                    String errorFilePath = Path.Combine(ErrorsFolder, Path.GetFileName(InFile));
-                    Boolean response = false;
-                    if (File.Exists(errorFilePath))
+                    try
                     {
-                        response = true;
+                        String errorFilePath = Path.Combine(ErrorsFolder, Path.GetFileName(InFile));
+                        Boolean response = false;
+                        if (File.Exists(errorFilePath))
+                        {
+                            response = true;
 
-                        // The error-folder copy is cleared first so File.Move does not fail on an
-                        // existing file.
-                        File.SetAttributes(errorFilePath, FileAttributes.Normal);
-                        File.Delete(errorFilePath);
+                            // The error-folder copy is cleared first so File.Move does not fail on an
+                            // existing file.
+                            File.SetAttributes(errorFilePath, FileAttributes.Normal);
+                            File.Delete(errorFilePath);
+                        }
+
+                        // создаем запись в лог-файле сервиса
+                        AddRecordToLog(1, "ERROR", Service.Core.Properties.Resources.strErrorProcessing, InFile, JobName, Profile, Service.Core.Properties.Resources.strErrorProcessing,
+                            (!File.Exists(errorFilePath)) ? Service.Core.Properties.Resources.MovedToErrorFolder : Service.Core.Properties.Resources.eventDeleted, ErrorsFolder);
+
+                        // перемещаем файл задания в папку с ошибками
+                        File.Move(InFile, Path.Combine(ErrorsFolder, Path.GetFileName(InFile)));
+
+                        if (response)
+                        {
+                            AddRecordToLog(2, "EVENT", Service.Core.Properties.Resources.FileIsOverwritten, InFile, JobName, Profile, "Ok", "", ErrorsFolder);
+                        }
+
+                        // если папка задания - что там есть хоть что-то - удаляем ее, а если нет - ни чего не делаем
+                        if (!String.IsNullOrWhiteSpace(diskTmpFile))
+                        {
+                            // Removes this job's GUID folder; the check on diskTmpFile is always true,
+                            // since the name is always built.
+                            Directory.Delete(Path.GetDirectoryName(diskTmpFile), true);
+                        }
                     }
-
-                    // создаем запись в лог-файле сервиса
-                    AddRecordToLog(1, "ERROR", Service.Core.Properties.Resources.strErrorProcessing, InFile, JobName, Profile, Service.Core.Properties.Resources.strErrorProcessing,
-                        (!File.Exists(errorFilePath)) ? Service.Core.Properties.Resources.MovedToErrorFolder : Service.Core.Properties.Resources.eventDeleted, ErrorsFolder);
-
-                    // перемещаем файл задания в папку с ошибками
-                    File.Move(InFile, Path.Combine(ErrorsFolder, Path.GetFileName(InFile)));
-
-                    if (response)
+                    catch (Exception ex)
                     {
-                        AddRecordToLog(2, "EVENT", Service.Core.Properties.Resources.FileIsOverwritten, InFile, JobName, Profile, "Ok", "", ErrorsFolder);
-                    }
-
-                    // если папка задания - что там есть хоть что-то - удаляем ее, а если нет - ни чего не делаем
-                    if (!String.IsNullOrWhiteSpace(diskTmpFile))
-                    {
-                        // Removes this job's GUID folder; the check on diskTmpFile is always true,
-                        // since the name is always built.
-                        Directory.Delete(Path.GetDirectoryName(diskTmpFile), true);
+                        Error = ex.Message;
                     }
 
                     // осталось установить статус в состояние ошибки
                     Status = JobStatus.Stopped;
-                    // Returns before step 6, since the input was already moved; otherwise step 6
-                    // would try to move it again.
+                    // Returns before step 6, also when a call above failed: the input may
+                    // already be moved, and step 6 would try to move it again.
                     return;
                 }
                 else if (status == 0)

@@ -31,7 +31,7 @@ namespace WSTService
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
     public class WSTService : IWSTService2
     {
-        /// <summary>Seconds a job is "processing" after its upload.</summary>
+        /// <summary>Seconds a job is "processing" after its upload, unless Open is given others.</summary>
         private const int ProcessingSeconds = 5;
 
         private class StoredJob
@@ -42,19 +42,21 @@ namespace WSTService
         }
 
         private readonly string[] profiles;
+        private readonly int processingSeconds;
         private readonly ConcurrentDictionary<string, StoredJob> jobs = new ConcurrentDictionary<string, StoredJob>();
 
-        public WSTService(string[] profiles)
+        public WSTService(string[] profiles, int processingSeconds)
         {
             this.profiles = profiles;
+            this.processingSeconds = processingSeconds;
         }
 
         /// <summary>Opens the stand-in at the address, knowing the given profile names.</summary>
-        public static ServiceHost Open(string address, string[] profiles)
+        public static ServiceHost Open(string address, string[] profiles, int processingSeconds = ProcessingSeconds)
         {
             BasicHttpBinding binding = new BasicHttpBinding() { MaxReceivedMessageSize = Int32.MaxValue, MaxBufferSize = Int32.MaxValue };
             binding.ReaderQuotas.MaxArrayLength = Int32.MaxValue;
-            ServiceHost host = new ServiceHost(new WSTService(profiles));
+            ServiceHost host = new ServiceHost(new WSTService(profiles, processingSeconds));
             host.AddServiceEndpoint(typeof(IWSTService2), binding, address);
             host.Open();
             return host;
@@ -81,7 +83,7 @@ namespace WSTService
             StoredJob job;
             if (jobID == null || !jobs.TryGetValue(jobID, out job))
                 return 0;
-            if ((DateTime.Now - job.Uploaded).TotalSeconds < ProcessingSeconds)
+            if ((DateTime.Now - job.Uploaded).TotalSeconds < processingSeconds)
                 return 2;
             return (Array.IndexOf(profiles, job.Profile) >= 0) ? 4 : 6;
         }

@@ -23,6 +23,8 @@ namespace NorviTo.Tests
 
         public readonly string Root = Path.Combine(Path.GetTempPath(), "NorviTo.Tests", Guid.NewGuid().ToString());
 
+        private ServiceHost server;
+
         public string this[string relativePath]
         {
             get { return Path.Combine(Root, relativePath); }
@@ -50,6 +52,17 @@ namespace NorviTo.Tests
             return "http://localhost:" + port + "/WSTService2";
         }
 
+        /// <summary>
+        /// Opens the processing server's stand-in, knowing the profile Sign, on a free port until
+        /// Dispose, and returns its address.
+        /// </summary>
+        public string Serve(int processingSeconds)
+        {
+            string address = ServerAddress();
+            server = WSTService.WSTService.Open(address, new[] { "Sign" }, processingSeconds);
+            return address;
+        }
+
         public XElement HotFolder(string input, string output, string template, string profile, int waitingTime)
         {
             return new XElement("HotFolder",
@@ -63,10 +76,9 @@ namespace NorviTo.Tests
         }
 
         /// <summary>
-        /// Starts the hot folders, lets setUp drop files, waits until every expected file is there,
-        /// and stops.
+        /// Writes the settings and reads them with Main.Init.
         /// </summary>
-        public void Run(string serverAddress, XElement[] hotFolders, Action setUp, params string[] expected)
+        public void Init(string serverAddress, params XElement[] hotFolders)
         {
             Directory.CreateDirectory(this["Errors"]);
             string settings = this["NorviTo.settings.xml"];
@@ -77,6 +89,15 @@ namespace NorviTo.Tests
 
             Main.Init(settings);
             Assert.False(Main.IsError, Main.Error);
+        }
+
+        /// <summary>
+        /// Starts the hot folders, lets setUp drop files, waits until every expected file is there,
+        /// and stops.
+        /// </summary>
+        public void Run(string serverAddress, XElement[] hotFolders, Action setUp, params string[] expected)
+        {
+            Init(serverAddress, hotFolders);
             Main.StartProcessing();
             setUp();
             DateTime end = DateTime.Now.AddSeconds(60);
@@ -95,6 +116,8 @@ namespace NorviTo.Tests
 
         public void Dispose()
         {
+            if (server != null)
+                server.Close();
             foreach (string file in Directory.GetFiles(Root, "*", SearchOption.AllDirectories))
             {
                 File.SetAttributes(file, FileAttributes.Normal);
@@ -110,38 +133,33 @@ namespace NorviTo.Tests
     {
         public StandInRun()
         {
-            string address = ServerAddress();
-            ServiceHost host = WSTService.WSTService.Open(address, new[] { "Sign" });
-            try
-            {
-                Drop("sub/b.pdf", Pdf);
-                Drop("Out/c_signed.pdf", "older");
-                Drop("blocker", "a file where an output folder should be");
-                Run(address,
-                    new[]
-                    {
-                        HotFolder("In", "Out", "%ORIGNAME%_signed.%ORIGEXT%", "Sign", 1),
-                        HotFolder("Unknown", "Out", "", "Nope", 1),
-                        HotFolder("Blocked", "blocker/Out", "", "Sign", 2)
-                    },
-                    () =>
-                    {
-                        Drop("In/a.pdf", Pdf);
-                        // A folder that arrives already holding its file.
-                        Directory.Move(this["sub"], this["In/sub"]);
-                        Drop("In/c.pdf", Pdf);
-                        Drop("In/notes.txt", "not a document");
-                        Drop("In/r.pdf", Pdf);
-                        File.SetAttributes(this["In/r.pdf"], FileAttributes.ReadOnly);
-                        Drop("Unknown/u.pdf", Pdf);
-                        Drop("Blocked/w.pdf", Pdf);
-                    },
-                    "Out/a_signed.pdf", "Out/sub/b_signed.pdf", "Out/c_signed(1).pdf", "Errors/r.pdf", "Errors/u.pdf", "Errors/w.pdf");
-            }
-            finally
-            {
-                host.Close();
-            }
+            Drop("sub/b.pdf", Pdf);
+            Drop("Out/c_signed.pdf", "older");
+            Drop("blocker", "a file where an output folder should be");
+            XElement lost = HotFolder("Lost", "Out", "", "Nope", 1);
+            lost.SetAttributeValue("ErrorsFolder", this["NoErrors"]);
+            Run(Serve(5),
+                new[]
+                {
+                    HotFolder("In", "Out", "%ORIGNAME%_signed.%ORIGEXT%", "Sign", 1),
+                    HotFolder("Unknown", "Out", "", "Nope", 1),
+                    HotFolder("Blocked", "blocker/Out", "", "Sign", 2),
+                    lost
+                },
+                () =>
+                {
+                    Drop("In/a.pdf", Pdf);
+                    // A folder that arrives already holding its file.
+                    Directory.Move(this["sub"], this["In/sub"]);
+                    Drop("In/c.pdf", Pdf);
+                    Drop("In/notes.txt", "not a document");
+                    Drop("In/r.pdf", Pdf);
+                    File.SetAttributes(this["In/r.pdf"], FileAttributes.ReadOnly);
+                    Drop("Unknown/u.pdf", Pdf);
+                    Drop("Blocked/w.pdf", Pdf);
+                    Drop("Lost/l.pdf", Pdf);
+                },
+                "Out/a_signed.pdf", "Out/sub/b_signed.pdf", "Out/c_signed(1).pdf", "Errors/r.pdf", "Errors/u.pdf", "Errors/w.pdf");
         }
     }
 
@@ -188,6 +206,53 @@ namespace NorviTo.Tests
             Assert.False(File.Exists(run["Unknown/u.pdf"]));
             Assert.Equal(HotFolders.Pdf, File.ReadAllText(run["Errors/u.pdf"]));
             Assert.Contains(run.LogOf("Unknown/u.pdf"), line => line.Contains(";ERROR;" + Resources.strErrorProcessing + ";"));
+        }
+
+        [Fact]
+        public void AProfileErrorRightAfterTheUploadUsesUpTheAttemptsAndSendsTheInputToTheErrorsFolder()
+        {
+            using (HotFolders folders = new HotFolders())
+            {
+                folders.Run(folders.Serve(0), new[] { folders.HotFolder("In", "Out", "", "Nope", 1) },
+                    () => folders.Drop("In/x.pdf", HotFolders.Pdf), "Errors/x.pdf");
+
+                Assert.True(File.Exists(folders["Errors/x.pdf"]));
+                Assert.Contains(folders.LogOf("In/x.pdf"), line => line.Contains(";ERROR;;" + Resources.strErrorProcessing + ";"));
+            }
+        }
+
+        [Fact]
+        public void AProfileErrorWithoutAnErrorsFolderEndsTheJobAtOnceAndLeavesTheInputInPlace()
+        {
+            Assert.True(File.Exists(run["Lost/l.pdf"]));
+            Assert.Single(run.LogOf("Lost/l.pdf"), line => line.Contains(";ERROR;" + Resources.strErrorProcessing + ";"));
+        }
+
+        [Fact]
+        public void ARetriedStepFindsTheTempCopyAndNameOfItsFirstTry()
+        {
+            using (HotFolders folders = new HotFolders())
+            {
+                folders.Init(folders.Serve(0));
+                folders.Drop("blocker", "a file where the archive folder should be");
+                Job job = new Job("Test", folders["In"], false, folders["In/a.pdf"], folders["Out"], "%ORIGNAME%_%TIME%.%ORIGEXT%",
+                    true, folders["blocker/Archive"], false, folders["Errors"], 3, 1, "Sign", "");
+
+                // The input is not there yet.
+                job.ProcessOneStep();
+                folders.Drop("In/a.pdf", HotFolders.Pdf);
+                // Copied into the temp folder of the first try, but the archive folder can't be made.
+                job.ProcessOneStep();
+                Assert.Equal(Job.JobStatus.Copied, job.Status);
+                File.Delete(folders["blocker"]);
+                // %TIME% would give another name now.
+                Thread.Sleep(10);
+                job.ProcessOneStep();
+
+                Assert.Equal(Job.JobStatus.Finished, job.Status);
+                Assert.Equal(HotFolders.Pdf, File.ReadAllText(folders["blocker/Archive/a.pdf"]));
+                Assert.Equal(Processed, File.ReadAllText(Directory.GetFiles(folders["Out"]).Single()));
+            }
         }
 
         [Fact]
