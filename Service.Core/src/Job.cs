@@ -381,7 +381,7 @@ namespace Service.Core
         /// <summary>
         /// GUID задания к загрузке на сервер
         /// </summary>
-        internal String JobGuId { get; set; }
+        internal String JobGuid { get; set; }
 
         #endregion
 
@@ -687,13 +687,13 @@ namespace Service.Core
                                     GfiName = ""
                                 };
 
-                            // Runs synchronously despite the name; JobGuId is set only when the
+                            // Runs synchronously despite the name; JobGuid is set only when the
                             // server returns a GUID and at least one page.
                             UploadJobAsync(job);
 
                             // задержка для выгрузки файла
                             Thread.Sleep(3000);
-                            // If the upload did not set JobGuId, GetStatus is called with the
+                            // If the upload did not set JobGuid, GetStatus is called with the
                             // previous or null GUID; a call that throws shows up as 0.
                             Int32 status = GetStatus();
 
@@ -758,7 +758,7 @@ namespace Service.Core
                 // проверка статуса - все нормально
                 if (status == 4)
                 {
-                    String jobGuid = JobGuId;
+                    String jobGuid = JobGuid;
                     try
                     {
                         // Download starts at offset 0; a failed call or an empty or null result
@@ -969,7 +969,7 @@ namespace Service.Core
             {
                 // Any exception, including a null Client, is mapped to 0, which callers treat as a
                 // connection failure.
-                return Main.Client.GetStatus(JobGuId);
+                return Main.Client.GetStatus(JobGuid);
             }
             catch
             {
@@ -1007,7 +1007,7 @@ namespace Service.Core
                     if (!String.IsNullOrEmpty(result.JobGuid) && result.PageCount > 0)
                     {
                         // выгрузка произошла, запоминаем GUID задания
-                        JobGuId = result.JobGuid;
+                        JobGuid = result.JobGuid;
                     }
                 }
             }
