@@ -687,9 +687,9 @@ namespace Service.Core
                                     GfiName = ""
                                 };
 
-                            // Runs synchronously despite the name; JobGuid is set only when the
-                            // server returns a GUID and at least one page.
-                            UploadJobAsync(job);
+                            // JobGuid is set only when the server returns a GUID and at least one
+                            // page.
+                            UploadJob(job);
 
                             // задержка для выгрузки файла
                             Thread.Sleep(3000);
@@ -977,13 +977,12 @@ namespace Service.Core
             }
         }
 
-        private void UploadJobAsync(Object data)
+        private void UploadJob(UploadJobData job)
         {
             IncrementUploadCounter();
 
             try
             {
-                UploadJobData job = data as UploadJobData;
                 if (job != null)
                 {
                     String filePath = job.FilePath;
