@@ -521,13 +521,12 @@ namespace Service.Core
             // a step tried again in a later call finds the same file.
             if (TempFile == null)
                 TempFile = String.IsNullOrWhiteSpace(Template) ? CurrentFileName : NewName(fullName: CurrentFileName, template: Template);
-            String tempFileName = TempFile;
 
             // папка имени файла задания - guid в папке TEMP собственно сервиса
             String diskTmp = Path.Combine(Path.GetTempPath(), "GalviVel", Service.Core.Properties.Resources.AppName, _guid);
 
             // полное имя временного файла - папка guid + имя файла пользователя
-            String diskTmpFile = Path.Combine(diskTmp, tempFileName);
+            String diskTmpFile = Path.Combine(diskTmp, TempFile);
 
             // ШАГ 1 - состояние в папке ожидания (collected)
             if (Status == JobStatus.Collected)
@@ -669,19 +668,15 @@ namespace Service.Core
                     {
                         try
                         {
-                            // максимальное число страниц не ограничено
-                            int maxPages = -1;
-                            // имя временного файла
-                            String label = Path.GetFileName(diskTmpFile);
-                            // расширение файла
-                            String ext = Path.GetExtension(diskTmpFile).ToLower().TrimStart(new Char[] { '.' });
-
                             UploadJobData job = new UploadJobData()
                                 {
-                                    Ext = ext,
+                                    // расширение файла
+                                    Ext = Path.GetExtension(diskTmpFile).ToLower().TrimStart(new Char[] { '.' }),
                                     SettingsName = Profile,
-                                    MaxPages = maxPages,
-                                    Label = label,
+                                    // максимальное число страниц не ограничено
+                                    MaxPages = -1,
+                                    // имя временного файла
+                                    Label = Path.GetFileName(diskTmpFile),
                                     FilePath = diskTmpFile,
                                     Priority = 5,
                                     GfiName = ""
@@ -758,12 +753,11 @@ namespace Service.Core
                 // проверка статуса - все нормально
                 if (status == 4)
                 {
-                    String jobGuid = JobGuid;
                     try
                     {
                         // Download starts at offset 0; a failed call or an empty or null result
                         // counts as a failed attempt and the status stays Uploaded for a retry.
-                        Byte[] outData = Main.Client.DownloadResult(jobGuid, 0, false);
+                        Byte[] outData = Main.Client.DownloadResult(JobGuid, 0, false);
 
                         if ((outData == null) || (outData.Length == 0))
                         {
@@ -772,11 +766,9 @@ namespace Service.Core
                         }
 
                         // создаем папку, если нужно
-                        String outFolder = OutFolder;
-
-                        if (!Directory.Exists(outFolder))
+                        if (!Directory.Exists(OutFolder))
                         {
-                            Directory.CreateDirectory(outFolder);
+                            Directory.CreateDirectory(OutFolder);
                         }
 
                         // The output keeps the temp name's stem but the original input extension.
@@ -956,7 +948,7 @@ namespace Service.Core
             Main.CreateDirectoryForFile(outFile, false);
             // WriteAllBytes replaces any existing file, which is the overwrite case when
             // autonumbering is off.
-            File.WriteAllBytes(outFile, (Byte[])data);
+            File.WriteAllBytes(outFile, data);
         }
 
         /// <summary>
@@ -985,8 +977,6 @@ namespace Service.Core
             {
                 if (job != null)
                 {
-                    String filePath = job.FilePath;
-
                     // загрузка файла на сервер
                     ServiceReference1.JobResult result =
                         Main.Client.UploadJobEx8(
@@ -998,7 +988,7 @@ namespace Service.Core
                             String.Empty,
                             job.Label,
                             job.Priority,
-                            File.ReadAllBytes(filePath),
+                            File.ReadAllBytes(job.FilePath),
                             String.Empty,
                             false);
 
