@@ -774,16 +774,16 @@ namespace Service.Core
                         // The output keeps the temp name's stem but the original input extension.
                         String outFile = Path.Combine(OutFolder, Path.GetFileNameWithoutExtension(diskTmpFile) + Path.GetExtension(InFile));
 
-                        Int32 isWrite;
-                        // isWrite is non-zero only when an existing file is about to be
+                        Int32 overwritten;
+                        // overwritten is non-zero only when an existing file is about to be
                         // overwritten, so the extra "overwritten" event is logged only then.
                         if (!File.Exists(outFile) || JDispatcher.AutoNumber)
                         {
-                            isWrite = 0;
+                            overwritten = 0;
                         }
                         else
                         {
-                            isWrite = 1;
+                            overwritten = 1;
                         }
 
                         CopyFile(outFile, outData, JDispatcher.AutoNumber);
@@ -791,7 +791,7 @@ namespace Service.Core
                         Status = JobStatus.Downloaded;
                         _error = String.Empty;
                         AddRecordToLog(2, "EVENT", Service.Core.Properties.Resources.eventDownload, InFile, JobName, Profile, "Ok", "", Path.GetDirectoryName(outFile));
-                        if (isWrite != 0)
+                        if (overwritten != 0)
                         {
                             AddRecordToLog(2, "EVENT", Service.Core.Properties.Resources.FileIsOverwritten, InFile, JobName, Profile, "Ok", "", Path.GetDirectoryName(outFile));
                         }
@@ -806,10 +806,10 @@ namespace Service.Core
                     try
                     {
                         String errorFilePath = Path.Combine(ErrorsFolder, Path.GetFileName(InFile));
-                        Boolean response = false;
+                        Boolean overwritten = false;
                         if (File.Exists(errorFilePath))
                         {
-                            response = true;
+                            overwritten = true;
 
                             // The error-folder copy is cleared first so File.Move does not fail on an
                             // existing file.
@@ -824,7 +824,7 @@ namespace Service.Core
                         // перемещаем файл задания в папку с ошибками
                         File.Move(InFile, Path.Combine(ErrorsFolder, Path.GetFileName(InFile)));
 
-                        if (response)
+                        if (overwritten)
                         {
                             AddRecordToLog(2, "EVENT", Service.Core.Properties.Resources.FileIsOverwritten, InFile, JobName, Profile, "Ok", "", ErrorsFolder);
                         }
@@ -895,14 +895,14 @@ namespace Service.Core
                     try
                     {
                         String errorFilePath = Path.Combine(ErrorsFolder, Path.GetFileName(InFile));
-                        Boolean isError = false;
+                        Boolean overwritten = false;
                         // перемещаем файл из входящей папки с ошибками
                         if (File.Exists(errorFilePath))
                         {
                             // есть такой файл, который может заблокировать
                             File.SetAttributes(errorFilePath, FileAttributes.Normal);
                             File.Delete(errorFilePath);
-                            isError = true;
+                            overwritten = true;
                         }
 
                         // Moves the original input, not the temp copy, so the user's file leaves
@@ -910,7 +910,7 @@ namespace Service.Core
                         File.Move(InFile, errorFilePath);
                         AddRecordToLog(1, "ERROR", "", InFile, JobName, Profile, Error, Service.Core.Properties.Resources.MovedToErrorFolder, ErrorsFolder);
                         AddRecordToLog(2, "EVENT", 
-                                        isError ? Service.Core.Properties.Resources.FileIsOverwritten : Service.Core.Properties.Resources.eventCopied,
+                                        overwritten ? Service.Core.Properties.Resources.FileIsOverwritten : Service.Core.Properties.Resources.eventCopied,
                                         InFile, JobName, Profile, "", "", ErrorsFolder);
                     }
                     catch (Exception ex)
