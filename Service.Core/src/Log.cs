@@ -11,8 +11,8 @@ namespace Service.Core
         /// Формирует запись в логе
         /// </summary>
         /// <param name="pathLog">Путь к лог-файлу</param>
-        /// <param name="error">Сообщение о событии</param>
-        internal static void AddRecord(string pathLog, string error)
+        /// <param name="record">Сообщение о событии</param>
+        internal static void AddRecord(string pathLog, string record)
         {
             // Nothing is written when the path is blank or its folder cannot be made.
             if (!String.IsNullOrWhiteSpace(pathLog) && Main.CreateDirectoryForFile(pathLog, true))
@@ -25,7 +25,7 @@ namespace Service.Core
                     {
                         using (StreamWriter sw = new StreamWriter(new FileStream(pathLog, FileMode.Append, FileAccess.Write)))
                         {
-                            sw.WriteLine(error);
+                            sw.WriteLine(record);
                             sw.Close();
                         }
                     }
@@ -38,7 +38,7 @@ namespace Service.Core
                     {
                         using (StreamWriter sw = new StreamWriter(new FileStream(pathLog, FileMode.Create, FileAccess.Write)))
                         {
-                            sw.WriteLine(error);
+                            sw.WriteLine(record);
                             sw.Close();
                         }
                     }
